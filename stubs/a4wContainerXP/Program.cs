@@ -8,7 +8,9 @@ static class Program
 {
     static int Main(string[] args)
     {
-        var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "a4wContainerXP.log");
+        // Started as "Runtime\a4wContainerXP.exe" under Mono, the path keeps its backslash.
+        var folder = Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/'));
+        var log = Path.Combine(folder, "a4wContainerXP.log");
         File.AppendAllText(log, string.Join(" ", args) + Environment.NewLine);
         return 0;
     }

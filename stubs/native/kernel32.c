@@ -195,7 +195,12 @@ int WritePrivateProfileString(const char *section, const char *key, const char *
     int start = find_section(&lines, section);
     int at = start < 0 ? -1 : find_key(&lines, start, key, &end);
     if (val) {
-        snprintf(line, sizeof line, "%s=%s", key, val);
+        char name[1024];
+        const char *value;
+        /* A key that is there keeps its own spelling. */
+        if (at >= 0)
+            key_name(lines.items[at], name, sizeof name, &value);
+        snprintf(line, sizeof line, "%s=%s", at >= 0 ? name : key, val);
         if (at >= 0) {
             free(lines.items[at]);
             lines.items[at] = strdup(line);
