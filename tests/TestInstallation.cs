@@ -35,6 +35,7 @@ namespace LansaTra.Tests
             Directory.CreateDirectory(Path.Combine(Programs, "Runtime"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "a4wContainerXP.exe"), Path.Combine(Programs, "Runtime", "a4wContainerXP.exe"));
             SetRegistry(Programs, SharedData);
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(Root, true);
         }
 
         /// <summary>Sets the installation's registry values; a null value is removed.</summary>
