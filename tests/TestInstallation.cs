@@ -18,13 +18,15 @@ namespace LansaTra.Tests
     public static class TestInstallation
     {
         public const string RegistryKey = "SOFTWARE\\ACCPAC International, Inc.\\ACCPAC\\Configuration";
-        public static readonly string Root = Path.Combine(Path.GetTempPath(), "lansatra-tests-" + Guid.NewGuid().ToString("N"));
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "lansatra-tests");
         public static readonly string Programs = Path.Combine(Root, "Programs");
         public static readonly string SharedData = Path.Combine(Root, "SharedData");
         public static readonly string Company = Path.Combine(SharedData, "COMPANY", "SAMLTD");
 
         static TestInstallation()
         {
+            if (Directory.Exists(Root))
+                Directory.Delete(Root, true);
             var data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
             foreach (var file in Directory.GetFiles(data, "*", SearchOption.AllDirectories))
             {
@@ -35,7 +37,6 @@ namespace LansaTra.Tests
             Directory.CreateDirectory(Path.Combine(Programs, "Runtime"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "a4wContainerXP.exe"), Path.Combine(Programs, "Runtime", "a4wContainerXP.exe"));
             SetRegistry(Programs, SharedData);
-            AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(Root, true);
         }
 
         /// <summary>Sets the installation's registry values; a null value is removed.</summary>
