@@ -4,7 +4,6 @@
 // Operators: = != <> < <= > >=. Text values are quoted with " or '. An empty filter passes all.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace AccpacCOMAPI
