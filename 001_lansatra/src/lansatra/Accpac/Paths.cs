@@ -113,7 +113,7 @@ namespace LansaTra.Accpac
             try
             {
                 // Read Folder Information from Registry
-                RegistryKey rkAccpac = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\ACCPAC International, Inc.\\ACCPAC\\Configuration" );
+                using RegistryKey rkAccpac = Registry.LocalMachine.OpenSubKey( "SOFTWARE\\ACCPAC International, Inc.\\ACCPAC\\Configuration" );
 
                 // Setup Paths and Folders
 

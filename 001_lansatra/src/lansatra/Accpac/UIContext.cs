@@ -208,7 +208,7 @@ namespace LansaTra.Accpac
 
             string objectHandle;
             this._session.CreateObjectHandle(rotoId, parameters, out objectHandle, out interfaceClsid, out codebase);
-            var process = new System.Diagnostics.Process();
+            using var process = new System.Diagnostics.Process();
             process.StartInfo.FileName = System.IO.Path.Combine(this._session.Codebase, @"Runtime\a4wContainerXP.exe");
             process.StartInfo.Arguments = "/clsid:" + interfaceClsid + " /codebase:\"" + codebase + "\" /objecthandle:" + objectHandle;
             if (process.Start())

@@ -59,7 +59,7 @@ namespace LansaTra.Accpac
                 // Keys are added in the view's own key order, each with its fields in key order.
                 for (int i = 0; i < view.Keys.Count; ++i)
                 {
-                    var key = new ViewKey() { Fields = new List<ViewKeyField>() };
+                    var key = new ViewKey() { KeyNo = i, Fields = new List<ViewKeyField>() };
                     var vkey = view.Keys.Item(i);
                     for (int j = 0; j < vkey.FieldCount; ++j)
                     {
