@@ -36,7 +36,7 @@ namespace LansaTra.Accpac
             this.progressBar1.Maximum = 100;
             this.progressBar1.Value = 0;
 
-            this.btnCancel.Text = context.LangRes.GetResString(0x5210);
+            this.btnCancel.Text = context.LangRes.GetResString(LangResIds.IDS_ACL_cCancel);
 
             // Centres the meter on the parent. A parent at X 100 and 800 wide, with a 500-wide
             // meter, gives X = 100 + 150 = 250. Without a parent, the designer's CenterParent
@@ -104,7 +104,7 @@ namespace LansaTra.Accpac
             // once.
             this._cancelled = true;
             this.btnCancel.Enabled = false;
-            this.Text = this.Text + this._context.LangRes.GetResString(0x6705);
+            this.Text = this.Text + this._context.LangRes.GetResString(LangResIds.IDS_MSG_Canceling);
             Application.DoEvents();
         }
     }
