@@ -6,8 +6,8 @@ namespace lansatra.blimp.adapter.xq
   public class ARBTA
   {
     public const string ROTOID = "AR0041  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
     /// <summary>
     /// Batch number is at index 2 and comes after the payment type at index 1; this order differs
     /// from the invoice batch view, where the batch number is at index 1.

@@ -6,8 +6,8 @@ namespace lansatra.blimp.adapter.xq
   public class ARIBC
   {
     public const string ROTOID = "AR0031  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
     public const int IDX_CNTBTCH = 1;
     public const int IDX_DATEBTCH = 2;
     public const int IDX_BTCHDESC = 3;

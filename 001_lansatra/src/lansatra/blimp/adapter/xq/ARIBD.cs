@@ -7,7 +7,7 @@ namespace lansatra.blimp.adapter.xq
   public class ARIBD
   {
     public const string ROTOID = "AR0033  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     public const int IDX_CNTBTCH = 1;
     public const int IDX_CNTITEM = 2;
     public const int IDX_CNTLINE = 3;

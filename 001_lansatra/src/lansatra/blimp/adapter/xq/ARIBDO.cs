@@ -6,8 +6,8 @@ namespace lansatra.blimp.adapter.xq
   public class ARIBDO
   {
     public const string ROTOID = "AR0401  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
     public const int IDX_CNTBTCH = 1;
     public const int IDX_CNTITEM = 2;
     public const int IDX_CNTLINE = 3;

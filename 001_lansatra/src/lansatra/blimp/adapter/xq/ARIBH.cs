@@ -7,9 +7,9 @@ namespace lansatra.blimp.adapter.xq
   public class ARIBH
   {
     public const string ROTOID = "AR0032  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
-    public const short KEY3 = (short) 2;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
+    public const short KEY3 = 2;
     public const int IDX_CNTBTCH = 1;
     public const int IDX_CNTITEM = 2;
     public const int IDX_IDCUST = 3;

@@ -6,8 +6,8 @@ namespace lansatra.blimp.adapter.xq
   public class ARIBHO
   {
     public const string ROTOID = "AR0402  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
     public const int IDX_CNTBTCH = 1;
     public const int IDX_CNTITEM = 2;
     /// <summary>

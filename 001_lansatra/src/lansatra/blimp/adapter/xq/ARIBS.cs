@@ -6,7 +6,7 @@ namespace lansatra.blimp.adapter.xq
   public class ARIBS
   {
     public const string ROTOID = "AR0034  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     public const int IDX_CNTBTCH = 1;
     public const int IDX_CNTITEM = 2;
     public const int IDX_CNTPAYM = 3;

@@ -7,8 +7,8 @@ namespace lansatra.blimp.adapter.xq
     /// part of the identifier and must not be trimmed.
     /// </summary>
     public const string ROTOID = "XQ0525  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
     /// <summary>
     /// Field indexes are one-based positions in the view and must match the view's field order
     /// exactly; a shifted number reads or writes the wrong field without any error.

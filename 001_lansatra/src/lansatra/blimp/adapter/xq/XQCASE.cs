@@ -13,7 +13,7 @@ namespace lansatra.blimp.adapter.xq
     /// <summary>
     /// Only one key is defined, so lookups on this view go through key 0.
     /// </summary>
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     public const int IDX_ID = 1;
     public const int IDX_DELETED = 2;
     public const int IDX_CREATEDON = 3;

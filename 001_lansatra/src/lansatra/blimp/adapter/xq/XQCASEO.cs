@@ -6,8 +6,8 @@ namespace lansatra.blimp.adapter.xq
   public class XQCASEO
   {
     public const string ROTOID = "XQ0106  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
     public const int IDX_ID = 1;
     public const int IDX_OPTFIELD = 2;
     public const int IDX_VALUE = 3;

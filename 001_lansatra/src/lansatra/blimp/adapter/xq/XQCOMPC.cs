@@ -6,7 +6,7 @@ namespace lansatra.blimp.adapter.xq
   public class XQCOMPC
   {
     public const string ROTOID = "XQ0121  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     public const int IDX_IDCOMP = 1;
     public const int IDX_IDCTAC = 2;
     public const int IDX_IDCUST = 3;

@@ -6,21 +6,21 @@ namespace lansatra.blimp.adapter.xq
   public class XQCOMPCF
   {
     public const string ROTOID = "XQ0122  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     /// <summary>
     /// Form numbers restart at 1 for each application, so an IDFORM value means nothing without the
     /// IDAPP field stored next to it.
     /// </summary>
-    public const short IDFORM_ARINVOICE = (short) 1;
-    public const short IDFORM_ARRECEIPT = (short) 2;
-    public const short IDFORM_ARSTATEMENT = (short) 3;
-    public const short IDFORM_OECONFIRMATION = (short) 1;
-    public const short IDFORM_OEINVOICE = (short) 2;
-    public const short IDFORM_OECREDIT = (short) 3;
-    public const short IDFORM_OEQUOTE = (short) 4;
-    public const short IDFORM_VMINVOICE = (short) 1;
-    public const short IDFORM_VMCREDIT = (short) 2;
-    public const short IDFORM_XQOVERDUEPAYMENT = (short) 1;
+    public const short IDFORM_ARINVOICE = 1;
+    public const short IDFORM_ARRECEIPT = 2;
+    public const short IDFORM_ARSTATEMENT = 3;
+    public const short IDFORM_OECONFIRMATION = 1;
+    public const short IDFORM_OEINVOICE = 2;
+    public const short IDFORM_OECREDIT = 3;
+    public const short IDFORM_OEQUOTE = 4;
+    public const short IDFORM_VMINVOICE = 1;
+    public const short IDFORM_VMCREDIT = 2;
+    public const short IDFORM_XQOVERDUEPAYMENT = 1;
     /// <summary>
     /// Field indexes start again at 1 after the form constants.
     /// </summary>

@@ -6,7 +6,7 @@ namespace lansatra.blimp.adapter.xq
   public class XQKVP
   {
     public const string ROTOID = "XQ0420  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     public const int IDX_KEY = 1;
     public const int IDX_VALUE = 2;
   }

@@ -6,9 +6,9 @@ namespace lansatra.blimp.adapter.xq
   public class XQLINK
   {
     public const string ROTOID = "XQ0450  ";
-    public const short KEY1 = (short) 0;
-    public const short KEY2 = (short) 1;
-    public const short KEY3 = (short) 2;
+    public const short KEY1 = 0;
+    public const short KEY2 = 1;
+    public const short KEY3 = 2;
     public const int IDX_ID = 1;
     /// <summary>
     /// Parent and child are each stored as a pair: a kind field followed by the ID field.

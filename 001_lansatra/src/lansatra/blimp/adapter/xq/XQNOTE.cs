@@ -6,7 +6,7 @@ namespace lansatra.blimp.adapter.xq
   public class XQNOTE
   {
     public const string ROTOID = "XQ0135  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     public const int IDX_ID = 1;
     public const int IDX_DELETED = 2;
     public const int IDX_CREATEDON = 3;

@@ -6,7 +6,7 @@ namespace lansatra.blimp.adapter.xq
   public class XQOPT
   {
     public const string ROTOID = "XQ0430  ";
-    public const short KEY1 = (short) 0;
+    public const short KEY1 = 0;
     /// <summary>
     /// Record identifier field; the view has only key 0.
     /// </summary>
