@@ -42,7 +42,7 @@ namespace LansaTra.Accpac
         /// </summary>
         public string MapValue(string RawValue)
         {
-            var result = (string)null;
+            string result = null;
             if (this.PresentsList != null && PresentsList.Count() > 0 && !string.IsNullOrWhiteSpace(RawValue))
             {
                 var entry = (from itm in this.PresentsList where itm.Value.Trim() == RawValue.Trim() select itm).FirstOrDefault<PresentsListItem>();

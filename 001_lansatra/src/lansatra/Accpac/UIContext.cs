@@ -266,7 +266,7 @@ namespace LansaTra.Accpac
             if (viewFinder.Finder())
             {
                 result.Add(viewFinder.ReturnFieldValues);
-            };
+            }
             return result;
         }
 
